@@ -1,0 +1,3 @@
+#:project ../src/WinApi.csproj
+
+System.Console.WriteLine($"{ThisAssembly.AssemblyTitle} {ThisAssembly.AssemblyInformationalVersion} ({ThisAssembly.AssemblyConfiguration}, {ThisAssembly.GitCommitDate:u})");
